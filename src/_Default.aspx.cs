@@ -7,6 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Infragistics.Web.UI.GridControls;
 
+namespace infra_web_2 {
 public partial class _Default : System.Web.UI.Page
 {
     /// <summary>
@@ -32,4 +33,5 @@ public partial class _Default : System.Web.UI.Page
     {
 
     }
+}
 }
