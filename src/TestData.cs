@@ -4,8 +4,11 @@ using System.Web;
 
 public class TestData
 {
+   static List<Test> s_data, s_data2;
+
    public  List<Test> GetData()
     {
+        if (s_data != null) return s_data;
         List<Test> lst = new List<Test>();
 
         // Ten parent rows where ID, ParentID and SomeOtherId all equal i; for i = 3, Message is
@@ -22,10 +25,11 @@ public class TestData
                 SomeText = "something" + i
             });
         }
-        return lst;
+        return s_data = lst;
     }
    public List<Test> GetData2()
    {
+       if (s_data2 != null) return s_data2;
        List<Test> lst = new List<Test>();
 
        for (int j = 0; j < 10; j++)
@@ -39,16 +43,22 @@ public class TestData
            }
        }
 
-       return lst;
+       return s_data2 = lst;
    }
    public void Update1(decimal Message, int SomeOtherId, string SomeText, int ID, int ParentID)
    {
-
+       Test row = GetData().Find(t => t.ID == ID);
+       row.Message = Message;
+       row.SomeOtherId = SomeOtherId;
+       row.SomeText = SomeText;
    }
 
    public void Update2(decimal Message, int SomeOtherId, string SomeText, int ID, int ParentID)
    {
-
+       Test row = GetData2().Find(t => t.ID == ID && t.ParentID == ParentID);
+       row.Message = Message;
+       row.SomeOtherId = SomeOtherId;
+       row.SomeText = SomeText;
    }
 
 }
