@@ -7,7 +7,7 @@ public class Test
     int m_someOtherId;
     int m_parentId;
     decimal m_message;
-    string m_something;
+    string m_someText;
     public int  ID
     {
 
@@ -38,8 +38,8 @@ public class Test
     }
     public string SomeText
     {
-        get { return m_something; }
-        set { m_something = value; }
+        get { return m_someText; }
+        set { m_someText = value; }
     }
   
 }
